@@ -8,7 +8,8 @@ foreach (MonoBehaviour script in new MonoBehaviour[] { new rotate_xAxis(), new r
 {
     var type = script.GetType();
     type.GetField("rotateSpeed").SetValue(script, speed);
+    var update = type.GetMethod("Update"); // the engine calls Update by name
     for (int frame = 0; frame < frames; frame++)
-        type.GetMethod("Update").Invoke(script, null); // the engine calls Update by name
+        update.Invoke(script, null);
     Console.WriteLine($"{type.Name}: {script.transform.localEulerAngles}");
 }
