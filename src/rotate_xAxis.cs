@@ -9,5 +9,5 @@ public class rotate_xAxis : MonoBehaviour {
     /// <summary>
     /// Local forward axis, rotateSpeed degrees per second; 4 takes 90 s per turn.
     /// </summary>
-    public virtual void Update() => transform.Rotate(UnityEngine.Vector3.forward * Time.deltaTime * rotateSpeed);
+    public virtual void Update() => transform.Rotate(Vector3.forward * Time.deltaTime * rotateSpeed);
 }

@@ -9,5 +9,5 @@ public class rotation_z_axis : MonoBehaviour {
     /// <summary>
     /// Local right axis, rotateSpeed degrees per second; 4 takes 90 s per turn.
     /// </summary>
-    public virtual void Update() => transform.Rotate(UnityEngine.Vector3.right * Time.deltaTime * rotateSpeed);
+    public virtual void Update() => transform.Rotate(Vector3.right * Time.deltaTime * rotateSpeed);
 }
